@@ -22,9 +22,8 @@ for(string line; script.gameObject.activeSelf && (line = Console.ReadLine()) != 
     string[] xy = line.Split(' ');
     GUI.press = xy.Length == 2 && float.TryParse(xy[0], out float x) && float.TryParse(xy[1], out float y) ? (x, y) : null;
     Send("OnGUI");
-    Vector3 turn = obj.transform.eulerAngles;
     if(script is GUI_Slider)
-        Console.WriteLine($"rotation {turn.x:0.##} {turn.y:0.##} scale {obj.transform.localScale.x:0.##}");
+        Console.WriteLine($"rotation {obj.transform.eulerAngles.x:0.##} {obj.transform.eulerAngles.y:0.##} scale {obj.transform.localScale.x:0.##}");
     else
         Console.WriteLine(script.gameObject.activeSelf ? $"{GUI.lastTexture.name} alpha {GUI.lastColor.a:0.##}" : "closed");
 }
