@@ -1,6 +1,6 @@
-// Plays the Unity engine's part: creates a script, fills its fields as the inspector would, calls
-// Start once and OnGUI each frame. Use: dotnet run -- image NAME... | dotnet run -- slider
-// Each input line is a frame of one second; a line "x y" presses the pointer at that pixel.
+// Plays the engine's part: creates a script, fills its fields as the inspector would, calls Start
+// once and OnGUI twice a frame, to lay out and to repaint. Each input line is a one-second frame;
+// "x y" presses at that pixel.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -21,6 +21,9 @@ for(string line; script.gameObject.activeSelf && (line = Console.ReadLine()) != 
 {
     string[] xy = line.Split(' ');
     GUI.press = xy.Length == 2 && float.TryParse(xy[0], out float x) && float.TryParse(xy[1], out float y) ? (x, y) : null;
+    Event.current.type = EventType.Layout;
+    Send("OnGUI");
+    Event.current.type = EventType.Repaint;
     Send("OnGUI");
     if(script is GUI_Slider)
         Console.WriteLine($"rotation {obj.transform.eulerAngles.x:0.##} {obj.transform.eulerAngles.y:0.##} scale {obj.transform.localScale.x:0.##}");

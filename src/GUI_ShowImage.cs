@@ -25,7 +25,7 @@ public class GUI_ShowImage: MonoBehaviour
 
         // The fade runs over 3 seconds of accumulated frame time; once the next step would pass 3,
         // tTime stops and the image stays at its last alpha, just under or at full opacity.
-        if(tTime + Time.deltaTime <= 3f)
+        if(Event.current.type == EventType.Repaint && tTime + Time.deltaTime <= 3f)
         {
             tTime += Time.deltaTime;
             lerpedColor = Color.Lerp(new Color(1f, 1f, 1f, 0f), new Color(1f, 1f, 1f, 1f), tTime / 3f);

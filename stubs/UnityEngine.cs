@@ -48,13 +48,17 @@ namespace UnityEngine
 
     public static class Time { public static float deltaTime; }
 
+    public enum EventType { Layout, Repaint }
+
+    public class Event { public static Event current = new Event(); public EventType type; }
+
     public static class GUI
     {
         public static Color color;
         public static GUISkin skin;
-        // Set by the host: this frame's pointer press in pixels from the top left, or null.
+        // This frame's press in pixels from the top left, or null.
         public static (float x, float y)? press;
-        // The renderer's record: the texture drawn last and the color it was drawn with.
+        // The texture drawn last and the color it was drawn with.
         public static Texture lastTexture;
         public static Color lastColor;
 
@@ -76,8 +80,7 @@ namespace UnityEngine
             return System.Math.Clamp(value, topValue, bottomValue - size);
         }
 
-        // A press inside the rect is used up, as Unity's event is; across and down are its place as
-        // fractions of the rect's width and height.
+        // A press inside the rect is used up; across and down are its place as fractions of the rect.
         private static bool TakePress(Rect position, out float across, out float down)
         {
             across = (press?.x - position.x) / position.width ?? -1f;
