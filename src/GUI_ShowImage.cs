@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class GUI_ShowImage: MonoBehaviour
 {
     public Texture[] images;
@@ -60,9 +59,5 @@ public class GUI_ShowImage: MonoBehaviour
 
         if(GUI.Button(new Rect(Screen.width * 0.85f, 0f, Screen.width * 0.1f, Screen.width * 0.1f), string.Empty, closeStyle))
             gameObject.SetActive(false);
-    }
-
-    public virtual void Main()
-    {
     }
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class GUI_Slider: MonoBehaviour
 {
     private float hSbarValue;
@@ -28,9 +27,5 @@ public class GUI_Slider: MonoBehaviour
         // The usable value runs 100 to 200, so the object scales from 1x to 2x obj_size, e.g. 150
         // gives 1.5x.
         obj.transform.localScale = new Vector3((vSbarValue / 100) * obj_size, (vSbarValue / 100) * obj_size, (vSbarValue / 100) * obj_size);
-    }
-
-    public virtual void Main()
-    {
     }
 }
